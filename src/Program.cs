@@ -1,0 +1,1 @@
+new BxServiceBrokerTest.BrokerTest().Test(new System.Uri(args[0]));
