@@ -12,7 +12,7 @@ namespace BxServiceBrokerTest
             // This context is never passed on; the status request below does not use it.
             BLRequestContext requestContext = new BLRequestContext();
 
-            BrokerTest.BXSBAdminClient brokerClient = new BrokerTest.BXSBAdminClient(address);
+            BXSBAdminClient brokerClient = new BXSBAdminClient(address);
             StatusInfo statusInfo = brokerClient.GetStatus();
             System.Console.WriteLine("Test Status: " + statusInfo.Status);
         }
