@@ -14,7 +14,7 @@ namespace BxServiceBrokerTest
 
             BXSBAdminClient brokerClient = new BXSBAdminClient(address);
             StatusInfo statusInfo = brokerClient.GetStatus();
-            System.Console.WriteLine("Test Status: " + statusInfo.Status);
+            Console.WriteLine("Test Status: " + statusInfo.Status);
         }
 
         public class BXSBAdminClient : BxServiceClientBase
